@@ -1,0 +1,20 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Telerik.Web.UI;
+
+namespace RadControlsWebTeste
+{
+    public partial class Control2 : System.Web.UI.UserControl
+    {
+        /// <summary>
+        /// Empty handler; this control does no work on load.
+        /// </summary>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+
+    }
+}
