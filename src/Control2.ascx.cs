@@ -16,5 +16,12 @@ namespace RadControlsWebTeste
 
         }
 
+        /// <summary>
+        /// Marks the page as holding unsaved edits, so a menu click asks before the panel changes.
+        /// </summary>
+        protected void txt1_TextChanged(object sender, EventArgs e)
+        {
+            Session["ISEDITING"] = true;
+        }
     }
 }
