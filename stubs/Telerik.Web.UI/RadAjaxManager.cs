@@ -56,15 +56,17 @@ namespace Telerik.Web.UI
         }
 
         /// <summary>
-        /// Writes the client object, named by ClientID, and the response scripts at the end of the form.
+        /// Writes the client object, named by ClientID, and the response scripts, which run once the
+        /// page has loaded, when the page's own scripts (such as the validators') are in place.
         /// </summary>
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
             // Called for its side effect: the page then writes __doPostBack.
             Page.ClientScript.GetPostBackEventReference(this, "");
-            string script = "var " + ClientID + " = { ajaxRequest: function (a) { __doPostBack('" + UniqueID + "', a); } };\n";
-            Page.ClientScript.RegisterStartupScript(GetType(), ClientID, script + string.Join(";\n", _responseScripts), true);
+            string script = "var " + ClientID + " = { ajaxRequest: function (a) { __doPostBack('" + UniqueID + "', a); } };\n"
+                + "window.addEventListener('load', function () {\n" + string.Join(";\n", _responseScripts) + ";\n});";
+            Page.ClientScript.RegisterStartupScript(GetType(), ClientID, script, true);
         }
     }
 }
