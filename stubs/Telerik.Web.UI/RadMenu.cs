@@ -59,7 +59,10 @@ namespace Telerik.Web.UI
             {
                 writer.AddAttribute(HtmlTextWriterAttribute.Href, Page.ClientScript.GetPostBackClientHyperlink(this, i.ToString()));
                 if (_items[i].Selected)
+                {
                     writer.AddAttribute(HtmlTextWriterAttribute.Class, "selected");
+                    writer.AddStyleAttribute(HtmlTextWriterStyle.FontWeight, "bold");
+                }
                 writer.RenderBeginTag(HtmlTextWriterTag.A);
                 writer.WriteEncodedText(_items[i].Text);
                 writer.RenderEndTag();
