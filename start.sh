@@ -5,7 +5,8 @@ set -e
 cd "$(dirname "$0")"
 dotnet build src -nologo -v q
 site=$PWD/src
-run=$(mktemp -d)
+run=$PWD/obj/nginx
+mkdir -p "$run"
 cat > "$run/nginx.conf" <<CONF
 daemon off;
 pid $run/nginx.pid;
@@ -25,7 +26,7 @@ http {
     }
 }
 CONF
-trap 'kill $(jobs -p) 2>/dev/null; rm -rf "$run"' EXIT
+trap 'kill $(jobs -p) 2>/dev/null' EXIT
 fastcgi-mono-server4 /applications=/:"$site" /socket=tcp:127.0.0.1:9000 &
 nginx -c "$run/nginx.conf" &
 wait -n
