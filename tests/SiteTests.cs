@@ -9,7 +9,7 @@ public class SiteTests : IClassFixture<Site>
     private const string Manager = "ctl00$ContentPlaceHolder1$RadAjaxManager1";
     private const string Txt1 = "ctl00$ContentPlaceHolder1$Control2$txt1";
     private const string Bt1 = "ctl00$ContentPlaceHolder1$Control2$bt1";
-    private const string Products = "1 - Product1.*2 - Product2.*3 - Product3";
+    private static readonly Regex Products = new Regex("1 - Product1.*2 - Product2.*3 - Product3", RegexOptions.Singleline);
     private const string RequiredMessage = "<li>Preencha o campo.</li>";
 
     private readonly Browser _browser = new Browser();
@@ -36,12 +36,12 @@ public class SiteTests : IClassFixture<Site>
         _browser.Get("WebForm1.aspx");
 
         string html = _browser.Post(Menu, "2");
-        Assert.Matches(new Regex(Products, RegexOptions.Singleline), Panel(html));
+        Assert.Matches(Products, Panel(html));
         Assert.DoesNotContain(Txt1, html);
         Assert.Equal(["Produtos"], Selected(html));
 
         html = _browser.Post("", "");
-        Assert.Matches(new Regex(Products, RegexOptions.Singleline), Panel(html));
+        Assert.Matches(Products, Panel(html));
         Assert.Equal(["Produtos"], Selected(html));
 
         html = _browser.Post(Menu, "1");
@@ -68,7 +68,7 @@ public class SiteTests : IClassFixture<Site>
         EditTxt1AndClickProdutos();
 
         string html = _browser.Post(Manager, "", (Txt1, "abc"));
-        Assert.Matches(new Regex(Products, RegexOptions.Singleline), Panel(html));
+        Assert.Matches(Products, Panel(html));
         Assert.Equal(["Produtos"], Selected(html));
     }
 
@@ -85,7 +85,7 @@ public class SiteTests : IClassFixture<Site>
     [Fact]
     public void WebForm2_ListsTheProducts()
     {
-        Assert.Matches(new Regex(Products, RegexOptions.Singleline), _browser.Get("WebForm2.aspx"));
+        Assert.Matches(Products, _browser.Get("WebForm2.aspx"));
     }
 
     private void EditTxt1AndClickProdutos()
