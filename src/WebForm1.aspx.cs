@@ -94,6 +94,7 @@ namespace RadControlsWebTeste
             // Assumes NewMenuItem matches the text of an existing item; otherwise FindItemByText
             // returns nothing and Selected throws.
             RadMenu1.Items.FindItemByText(NewMenuItem).Selected = true;
+            LatestMenuItem = NewMenuItem;
 
         }
 
