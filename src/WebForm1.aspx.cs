@@ -104,14 +104,14 @@ namespace RadControlsWebTeste
             {
                 // Control IDs are the file name up to the first dot, so "Control2.ascx" is looked
                 // up as "Control2".
-                System.Web.UI.Control oLastLoaded = Panel1.FindControl(LatestLoadedControlName.Split(new char[] { '.' })[0]);
+                System.Web.UI.Control oLastLoaded = Panel1.FindControl(LatestLoadedControlName.Split(new char[] { '.' })[0].Replace("/", "").Replace("~", ""));
                 if (!object.Equals(oLastLoaded, null))
                 {
                     Panel1.Controls.Remove(oLastLoaded);
                 }
             }
 
-            String newControlNameStr = controlName.Split(new char[] { '.' })[0];
+            String newControlNameStr = controlName.Split(new char[] { '.' })[0].Replace("/", "").Replace("~", "");
             // When the requested panel is already in Panel1, nothing is added and
             // LatestLoadedControlName keeps its value.
             Control oRetorno = Panel1.FindControl(newControlNameStr);
