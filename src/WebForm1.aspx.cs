@@ -111,6 +111,8 @@ namespace RadControlsWebTeste
                 }
             }
 
+            // Tilde and slashes are stripped so a virtual path still yields a usable ID, e.g.
+            // "~/Control3" becomes "Control3".
             String newControlNameStr = controlName.Split(new char[] { '.' })[0].Replace("/", "").Replace("~", "");
             // When the requested panel is already in Panel1, nothing is added and
             // LatestLoadedControlName keeps its value.
@@ -118,9 +120,7 @@ namespace RadControlsWebTeste
             if (object.Equals(oRetorno, null))
             {
                 UserControl oNewLoadUserControl = (UserControl)LoadControl(controlName);
-                // Tilde and slashes are stripped so a virtual path still yields a usable ID, e.g.
-                // "~/Control3" becomes "Control3".
-                oNewLoadUserControl.ID = newControlNameStr.Replace("/", "").Replace("~", "");
+                oNewLoadUserControl.ID = newControlNameStr;
                 Panel1.Controls.Add(oNewLoadUserControl);
 
                 // Stored so the next postback can rebuild this panel.
